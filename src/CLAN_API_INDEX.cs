@@ -1,0 +1,7 @@
+/// <summary>
+/// The slots of ClanData.MyData.
+/// </summary>
+public enum CLAN_API_INDEX
+{
+    TEAM = 0,
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// A tower message, keyed by its time.
+/// </summary>
+public struct CMD_G_TowerMSG
+{
+    public long iTime;
+}

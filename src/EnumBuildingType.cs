@@ -1,0 +1,4 @@
+public enum EnumBuildingType
+{
+    TOWER = 1,
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// A global value of the config.
+/// </summary>
+public struct G_ValueRange
+{
+    public float fMinVal;
+}
