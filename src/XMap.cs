@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// A dictionary whose Values come in insertion order, as long as nothing is removed. TowerAreaData
+/// A dictionary whose Keys and Values come in insertion order, also after a removal. TowerAreaData
 /// relies on that order.
 /// </summary>
-public class XMap<TKey, TValue> : Dictionary<TKey, TValue>
+public class XMap<TKey, TValue> : OrderedDictionary<TKey, TValue>
 {
 }
