@@ -11,9 +11,9 @@ public static class Program
         GameServerStub server = new GameServerStub(int.Parse(TowerNetMsg.ServerAddress.Split(':')[1]));
 
         // The engine adds the scripts to their GameObjects.
-        new GameObject("Net").AddComponent<TowerNetMsg>();
-        new GameObject("MainUI").AddComponent<MainUI>();
-        new GameObject("TowerMainPanel").AddComponent<TowerMainPanel>();
+        new GameObject().AddComponent<TowerNetMsg>();
+        new GameObject().AddComponent<MainUI>();
+        new GameObject().AddComponent<TowerMainPanel>();
 
         // The login data, as the server would send it.
         PlayerInfo.m_dwGameID = 10001;

@@ -9,19 +9,17 @@ public class TowerCheckpointData
 {
     private G_TowerCheckPoint m_checkPoint = new G_TowerCheckPoint();
     /// <summary>
-    /// 1-based position within its area.
-    /// </summary>
-    private int m_iIndex;
-    /// <summary>
     /// Keyed by slot ID from 0. A slot that is not here is free.
     /// </summary>
     private Dictionary<int, ElemTowerSlotInfo> m_slotList = new Dictionary<int, ElemTowerSlotInfo>();
     private int m_iTreasureID = 0;
     private CMD_G_TowerFightExample m_fightInfo = new CMD_G_TowerFightExample();
 
+    /// <summary>
+    /// iIndex, the 1-based position within its area, is not kept: the area's list holds it.
+    /// </summary>
     public TowerCheckpointData(int iCPID, int iIndex)
     {
-        m_iIndex = iIndex;
         if (ScriptInfo.G_GetTowerCheckPoint(iCPID, ref m_checkPoint) == 0)
         {
             Debug.LogError("error cpid = " + iCPID);
@@ -31,11 +29,6 @@ public class TowerCheckpointData
     public G_TowerCheckPoint GetCheckPoint()
     {
         return m_checkPoint;
-    }
-
-    public int iIndex
-    {
-        get { return m_iIndex; }
     }
 
     public int iTreasureID

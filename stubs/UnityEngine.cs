@@ -28,13 +28,7 @@ namespace UnityEngine
 
     public class GameObject
     {
-        public string name;
         private List<MonoBehaviour> m_components = new List<MonoBehaviour>();
-
-        public GameObject(string name = "GameObject")
-        {
-            this.name = name;
-        }
 
         /// <summary>
         /// Adds the component and, as the engine does, calls its Awake at once.
