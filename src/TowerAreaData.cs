@@ -753,8 +753,8 @@ public class TowerAreaData
     }
 
     /// <summary>
-    /// Clears current progress, chests, the slot award and the used help count, but keeps
-    /// m_iMaxPassCPID.
+    /// Clears current progress, chests, the slot award, the used help count and the blessed
+    /// friends, but keeps m_iMaxPassCPID.
     /// </summary>
     public static void FreshTowerData()
     {
@@ -762,6 +762,7 @@ public class TowerAreaData
         m_towerData.Clear();
         ClearTreasure();
         ClearSlotAward();
+        ClearHelpedList();
 
         CMD_G_MasterData cgmd = TownMain.GetMasterInfo();
         cgmd.iTowerHelpTime = 0;
@@ -1209,6 +1210,12 @@ public class TowerAreaData
         if (!IsTowerFunOpen())
         {
             Toast.Show(UILabelEx.Get("必须拥有元素之塔才能进入元素环境！"));
+            return false;
+        }
+
+        if (areaData == null || !areaData.IsOpen())
+        {
+            Toast.Show(UILabelEx.Get("该区域未开启！"));
             return false;
         }
 
