@@ -139,16 +139,13 @@ public class TowerAreaData
     //-----------static function-----------//
     public static TowerAreaData GetAreaByID(int iAreaID)
     {
-        TowerAreaData ret = null;
         object temp = null;
         if (!m_towerAreaList.TryGetValue(iAreaID, out temp))
         {
             Debug.LogError("can find id " + iAreaID);
         }
         // If the lookup misses, temp is still null, so this returns null after logging.
-        ret = (TowerAreaData)temp;
-
-        return ret;
+        return (TowerAreaData)temp;
     }
 
     public static XMap<int, object> GetAreaList()
@@ -168,15 +165,10 @@ public class TowerAreaData
 
     public static TowerCheckpointData GetCheckpointByID(int iCPID)
     {
-        TowerCheckpointData ret = null;
         object temp = null;
         // A miss is silent here. temp stays null, so callers must check for null.
-        if (!m_allCheckpointList.TryGetValue(iCPID, out temp))
-        {
-        }
-        ret = (TowerCheckpointData)temp;
-
-        return ret;
+        m_allCheckpointList.TryGetValue(iCPID, out temp);
+        return (TowerCheckpointData)temp;
     }
 
     //-----------member function-----------//
@@ -665,13 +657,10 @@ public class TowerAreaData
     {
         // Ten checkpoints per page and keys start at 1. Page 0 gives 1 and page 2 gives 21. A page
         // past the area's end gives null.
-        int iCPID = iPage * 10 + 1;
-        TowerCheckpointData ret = null;
+        int iIndex = iPage * 10 + 1;
         object temp = null;
-        m_checkpointList.TryGetValue(iCPID, out temp);
-        ret = (TowerCheckpointData)temp;
-
-        return ret;
+        m_checkpointList.TryGetValue(iIndex, out temp);
+        return (TowerCheckpointData)temp;
     }
 
     public static List<CMD_G_FightTeamMember> GetTeamPass(int iCPID)
@@ -681,19 +670,19 @@ public class TowerAreaData
         {
             return ret;
         }
-        XMap<long, System.ValueType> temp = ClanData.MyData[(int)CLAN_API_INDEX.TEAM] as XMap<long, System.ValueType>;
-        if (temp == null)
+        XMap<long, System.ValueType> teamList = ClanData.MyData[(int)CLAN_API_INDEX.TEAM] as XMap<long, System.ValueType>;
+        if (teamList == null)
         {
             return ret;
         }
 
-        foreach (ValueType item in temp.Values)
+        foreach (ValueType item in teamList.Values)
         {
-            CMD_G_FightTeamMember tmp = (CMD_G_FightTeamMember)item;
+            CMD_G_FightTeamMember member = (CMD_G_FightTeamMember)item;
             // Keeps team members whose tower progress is at or beyond this CPID.
-            if (tmp.iTowerCPID >= iCPID)
+            if (member.iTowerCPID >= iCPID)
             {
-                ret.Add(tmp);
+                ret.Add(member);
             }
         }
 
@@ -781,7 +770,6 @@ public class TowerAreaData
 
     public static void AddTreasure(int iCPID, int iTreasureID)
     {
-        TowerCheckpointData tpd = null;
         object temp = null;
         // A checkpoint is added once. A second chest on the same CPID only overwrites its treasure
         // ID.
@@ -792,14 +780,14 @@ public class TowerAreaData
                 Debug.LogError("error id = " + iCPID);
                 return;
             }
-            tpd = (TowerCheckpointData)temp;
+            TowerCheckpointData tpd = (TowerCheckpointData)temp;
 
             tpd.SetTreasure(iTreasureID);
             m_treasureData.Add(iCPID, tpd);
         }
         else
         {
-            tpd = (TowerCheckpointData)temp;
+            TowerCheckpointData tpd = (TowerCheckpointData)temp;
             tpd.SetTreasure(iTreasureID);
         }
     }
@@ -809,14 +797,13 @@ public class TowerAreaData
     /// </summary>
     public static int DelTreasure(int iCPID, int iTreasureID)
     {
-        TowerCheckpointData tpd = null;
         object temp = null;
         if (!m_treasureData.TryGetValue(iCPID, out temp))
         {
             Debug.LogError("error id = " + iCPID);
             return m_treasureData.Count;
         }
-        tpd = (TowerCheckpointData)temp;
+        TowerCheckpointData tpd = (TowerCheckpointData)temp;
 
         tpd.SetTreasure(0);
         m_treasureData.Remove(iCPID);
@@ -958,14 +945,13 @@ public class TowerAreaData
 
     public static void SetFightInfo(CMD_G_TowerFightExample tfe)
     {
-        TowerCheckpointData tpd = null;
         object temp = null;
         if (!m_allCheckpointList.TryGetValue(tfe.iCPID, out temp))
         {
             Debug.LogError("error id = " + tfe.iCPID);
             return;
         }
-        tpd = (TowerCheckpointData)temp;
+        TowerCheckpointData tpd = (TowerCheckpointData)temp;
 
         tpd.SetInfo(tfe);
     }
