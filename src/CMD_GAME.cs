@@ -25,14 +25,14 @@ public enum CMD_GAME {
     MAIN_G_CHAT_CITY = 30700, //聊天
     MAIN_G_DUPLICATE_EVENT = 30800, //副本事件
     MAIN_G_REGION_EVENT_CITY = 30900, //区域事件
-    MAIN_G_TASK_EVENT_CITY = 31000, //任务事件
-    MAIN_G_DAILY_EVENT = 31100, //每日事件
-    MAIN_G_PVP_EVENT = 31200, //PVP事件
     /// <summary>
     /// 31000 is also the value of SUB_G_FIGHTING_PVE. In C# two members with one value are the same
     /// enum value, so a switch cannot list both as cases, and Enum.ToString or Enum.GetName may
     /// return either name for 31000.
     /// </summary>
+    MAIN_G_TASK_EVENT_CITY = 31000, //任务事件
+    MAIN_G_DAILY_EVENT = 31100, //每日事件
+    MAIN_G_PVP_EVENT = 31200, //PVP事件
     MAIN_G_MARKET_EVENT_CITY = 31300, //市场事件
     MAIN_G_PET_EVENT_CITY = 31400, //宠物事件
     MAIN_G_EMAIL_EVENT_CITY = 31500, //邮件事件
